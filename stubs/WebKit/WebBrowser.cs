@@ -60,7 +60,7 @@ namespace Mono.WebKit
         public void Go(string url, LoadFlags flags)
         {
             history.RemoveRange(current + 1, history.Count - current - 1);
-            history.Add(url.Length == 0 ? "about:blank" : Uri.IsWellFormedUriString(url, UriKind.Absolute) ? url : "http://" + url);
+            history.Add(url.Length == 0 ? "about:blank" : Uri.TryCreate(url, UriKind.Absolute, out _) ? url : "http://" + url);
             current++;
             LoadCurrent();
         }
