@@ -11,7 +11,8 @@ namespace litex.Tests
 {
     // Runs litex through its own Main on a thread of its own, as a person uses it: a timer on that thread
     // clicks OK on each message box (keeping its text), plays the test's steps, then closes the window.
-    // Loaded keeps each address that DocumentCompleted reports from then on until the close. A step is tried each tick until it returns true. espeak-ng is replaced on PATH by a script that keeps what is spoken.
+    // Loaded keeps each address that DocumentCompleted reports from then on until the close.
+    // A step is tried each tick until it returns true. espeak-ng is replaced on PATH by a script that keeps what is spoken.
     class Session
     {
         static readonly string Folder = Path.Combine(Path.GetTempPath(), "litex-tests-" + Process.GetCurrentProcess().Id);
