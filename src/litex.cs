@@ -109,7 +109,7 @@ namespace litex
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            Label1.Text = DateAndTime.Now.ToString("dd-MM-yyy  hh:mm:ss");
+            Label1.Text = DateAndTime.Now.ToString("dd-MM-yyy  HH:mm:ss");
         }
 
         private void Button12_Click(object sender, EventArgs e)
