@@ -28,7 +28,7 @@ namespace litex
         public litex()
         {
             Load += litex_Load;
-            Closing += Form1_Closing;
+            Closing += litex_Closing;
             InitializeComponent();
         }
 
@@ -121,7 +121,7 @@ namespace litex
         {
         }
 
-        private void Form1_Closing(object sender, CancelEventArgs e)
+        private void litex_Closing(object sender, CancelEventArgs e)
         {
             MessageBox.Show("thank you for using litex browser");
             NewLateBinding.LateCall(Interaction.CreateObject("sapi.spvoice", ""), null, "speak", new object[] { "thanks you for using litex browser" }, null, null, null, true);
